@@ -70,10 +70,10 @@ namespace YouTubeBubble.FavoritesManager
 			if (validate) {
 				try {
 					if (treeView1.SelectedNode == null) {
-						FavoritesManagerUtils1.AddFavoriteItem(DataSetFavorites1, VideoId1, Title1, Author1, Tags1, null);
+						FavoritesManagerUtils1.AddFavoriteItem(DataSetFavorites1, VideoId1, textBoxX1.Text, Author1, Tags1, null);
 					}
 					if (treeView1.SelectedNode != null && (treeView1.SelectedNode.Tag as FavoriteFolder).Id1 != "") {
-						FavoritesManagerUtils1.AddFavoriteItem(DataSetFavorites1, VideoId1, Title1, Author1, Tags1, ( treeView1.SelectedNode.Tag as FavoriteFolder).Id1);
+						FavoritesManagerUtils1.AddFavoriteItem(DataSetFavorites1, VideoId1, textBoxX1.Text, Author1, Tags1, ( treeView1.SelectedNode.Tag as FavoriteFolder).Id1);
 					}
 					
 					this.DialogResult = DialogResult.OK;
