@@ -11,6 +11,26 @@ namespace YouTubeBubble.Tests
 {
     static class TestSupport
     {
+        private static ApiServer.ApiServer server;
+
+        /// <summary>Starts the API server stand-in once, on a free loopback port, and points the program at it.</summary>
+        public static string StartServer()
+        {
+            if (server == null)
+            {
+                System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                server = new ApiServer.ApiServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"));
+                server.Start(port);
+                AppGlobals.YouTubeUrl = "http://127.0.0.1:" + port;
+                YouTubeAPI.YouTubeAPIGlobals.ApiRestUrl = AppGlobals.YouTubeUrl + "/api2_rest?method=";
+                YouTubeAPI.YouTubeAPIGlobals.DevId = "test";
+            }
+            return AppGlobals.YouTubeUrl;
+        }
+
         /// <summary>Points the program's files at a new empty folder.</summary>
         public static string NewUserDirectory()
         {

@@ -86,8 +86,13 @@ namespace YouTubeBubble.YouTubeAPI
                 HttpWebRequest WebRequest = (HttpWebRequest)HttpWebRequest.Create(Url);
                 WebRequest.Timeout = 5000;
                 WebRequest.ReadWriteTimeout = 20000;
-                HttpWebResponse WebResponse = (HttpWebResponse)WebRequest.GetResponse();
-                ReturnImage = Image.FromStream(WebResponse.GetResponseStream()); 
+                // The whole body is read and the response closed, so the connection is given back.
+                using (HttpWebResponse WebResponse = (HttpWebResponse)WebRequest.GetResponse())
+                {
+                    MemoryStream ImageStream = new MemoryStream();
+                    WebResponse.GetResponseStream().CopyTo(ImageStream);
+                    ReturnImage = Image.FromStream(ImageStream);
+                }
             }
             catch (System.Exception) {
                 ReturnImage = null;

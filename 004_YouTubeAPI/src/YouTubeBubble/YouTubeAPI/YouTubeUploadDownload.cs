@@ -3,6 +3,7 @@ using System.Net;
 using System.IO;
 using System.Text;
 using System.Web;
+using YouTubeBubble.Globals;
 
 namespace YouTubeBubble.YouTubeAPI
 {
@@ -24,13 +25,14 @@ namespace YouTubeBubble.YouTubeAPI
             //Log the user in
             if (Username != "" && Password != "")
             {
-                string LoginUrl = "https://youtube.com/login";
+                string LoginUrl = AppGlobals.YouTubeUrl + "/login";
                 string LoginData = "username=" + HttpUtility.UrlEncode(Username) + "&password=" + HttpUtility.UrlEncode(Password) + "&next=/index&current_form=loginForm&action_login=1";
                 this.Debug1 = Debug;
                 
                 HttpWebRequest WebRequest = (HttpWebRequest)HttpWebRequest.Create(LoginUrl);
                 WebRequest.Method = "POST";
                 WebRequest.ContentType = "application/x-www-form-urlencoded";
+                WebRequest.CookieContainer = new CookieContainer();
                 byte[] LoginBytes = Encoding.ASCII.GetBytes(LoginData);
                 WebRequest.ContentLength = LoginBytes.Length;
                 using (Stream RequestStream = WebRequest.GetRequestStream())
@@ -38,6 +40,13 @@ namespace YouTubeBubble.YouTubeAPI
                     RequestStream.Write(LoginBytes, 0, LoginBytes.Length);
                 }
                 HttpWebResponse WebResponse = (HttpWebResponse) WebRequest.GetResponse();
+                // Keeps the session cookie for the requests that follow.
+                HttpCookieCollection1 = new HttpCookieCollection();
+                foreach (Cookie Cookie1 in WebResponse.Cookies)
+                {
+                    HttpCookieCollection1.Add(new HttpCookie(Cookie1.Name, Cookie1.Value));
+                }
+                WebResponse.Close();
                
                 this.Authenticated1 = true;
 
@@ -52,7 +61,7 @@ namespace YouTubeBubble.YouTubeAPI
         public void Download(string VideoId, string VideoFilename)
         {            
             byte[] Buffer = new byte[4096];
-            string VideoUrl = "http://www.youtube.com/watch?v=" + VideoId;
+            string VideoUrl = AppGlobals.YouTubeUrl + "/watch?v=" + VideoId;
 
             HttpWebRequest WebRequest = (HttpWebRequest)HttpWebRequest.Create(VideoUrl);
             using (HttpWebResponse WebResponse = (HttpWebResponse) WebRequest.GetResponse())
@@ -88,6 +97,39 @@ namespace YouTubeBubble.YouTubeAPI
         /// <param name="IsFriends">Wether or not it's a Friends Video</param>
         public void Upload(string VideoFilename, string VideoTitle, string VideoTags, string VideoDescription, string VideoCategory, string VideoLanguage, Boolean IsPblic, Boolean IsFamily, Boolean IsFriends)
         {
+            string Boundary = "----" + Guid.NewGuid().ToString("N");
+            HttpWebRequest WebRequest = (HttpWebRequest)HttpWebRequest.Create(AppGlobals.YouTubeUrl + "/my_videos_upload");
+            WebRequest.Method = "POST";
+            WebRequest.ContentType = "multipart/form-data; boundary=" + Boundary;
+            if (HttpCookieCollection1 != null)
+            {
+                foreach (string Name in HttpCookieCollection1.AllKeys)
+                {
+                    WebRequest.Headers.Add(HttpRequestHeader.Cookie, Name + "=" + HttpCookieCollection1[Name].Value);
+                }
+            }
+
+            string[,] Fields = { {"title", VideoTitle}, {"tags", VideoTags}, {"description", VideoDescription}, {"category", VideoCategory}, {"language", VideoLanguage}, {"public", IsPblic.ToString()}, {"family", IsFamily.ToString()}, {"friends", IsFriends.ToString()} };
+            using (Stream RequestStream = WebRequest.GetRequestStream())
+            {
+                for (int i = 0; i < Fields.GetLength(0); i++)
+                {
+                    WriteText(RequestStream, "--" + Boundary + "\r\nContent-Disposition: form-data; name=\"" + Fields[i, 0] + "\"\r\n\r\n" + Fields[i, 1] + "\r\n");
+                }
+                WriteText(RequestStream, "--" + Boundary + "\r\nContent-Disposition: form-data; name=\"file\"; filename=\"" + Path.GetFileName(VideoFilename) + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
+                using (FileStream VideoFile = File.OpenRead(VideoFilename))
+                {
+                    VideoFile.CopyTo(RequestStream);
+                }
+                WriteText(RequestStream, "\r\n--" + Boundary + "--\r\n");
+            }
+            WebRequest.GetResponse().Close();
+        }
+
+        private static void WriteText(Stream Stream, string Text)
+        {
+            byte[] Bytes = Encoding.UTF8.GetBytes(Text);
+            Stream.Write(Bytes, 0, Bytes.Length);
         }
 
 
