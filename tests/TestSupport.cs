@@ -66,6 +66,27 @@ namespace YouTubeBubble.Tests
             return true;
         }
 
+        /// <summary>Runs the trigger, which opens a modal dialog, and acts on the first open form of type T while it shows.</summary>
+        public static void WhileModal<T>(Action trigger, Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form is T && form.Visible)
+                    {
+                        timer.Stop();
+                        act((T)form);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            trigger();
+            timer.Stop();
+        }
+
         /// <summary>Runs the action and answers the first message box it opens, returning the box's caption and text.</summary>
         public static string AnswerMessageBox(Action action, DialogResult answer = DialogResult.OK)
         {

@@ -115,10 +115,10 @@ namespace YouTubeBubble
             APIFunction1 = APIFunction;
             switch (APIFunction1)
             {
-                case APIFunction.VideoListByTag:
+                case APIFunction.videos_list_by_tag:
                     Tag1 = TagOrUser;
                     break;
-                case APIFunction.VideoListByUser:
+                case APIFunction.videos_list_by_user:
                     User1 = TagOrUser;
                     break;
             }
@@ -171,12 +171,14 @@ namespace YouTubeBubble
         {
             // When NumberOfMdiChildren reports one, the ribbon buttons that act on child windows
             // are disabled. The status bar is reset in either case.
-            if (GeneralUtils1.NumberOfMdiChildren(this.ParentForm) == 1)
+            // MdiParent: under Mono a closed child has already left its parent's client area, so
+            // ParentForm is null here.
+            if (GeneralUtils1.NumberOfMdiChildren(this.MdiParent) == 1)
             {
-                ((MainForm)this.ParentForm).DisableMdiFormRibbonButtons();
+                ((MainForm)this.MdiParent).DisableMdiFormRibbonButtons();
             }
 
-            ((MainForm)this.ParentForm).ResetStatusBar();
+            ((MainForm)this.MdiParent).ResetStatusBar();
         }
 
         private void buttonItemStop_Click(object sender, EventArgs e)
@@ -401,14 +403,14 @@ namespace YouTubeBubble
             // returned XML is read into the DataSet that GetData has just emptied.
             switch (APIFunction1)
             {
-                case APIFunction.VideoListByTag:
-                    DataSet1.ReadXml(VideoMethods1.ListByTag(Tag1, CurrentPage1, PerPage1));
+                case APIFunction.videos_list_by_tag:
+                    using (System.Xml.XmlReader Xml = VideoMethods1.ListByTag(Tag1, CurrentPage1, PerPage1)) DataSet1.ReadXml(Xml);
                     break;
-                case APIFunction.VideoListByUser:
-                    DataSet1.ReadXml(VideoMethods1.ListByUser(User1, CurrentPage1, PerPage1));
+                case APIFunction.videos_list_by_user:
+                    using (System.Xml.XmlReader Xml = VideoMethods1.ListByUser(User1, CurrentPage1, PerPage1)) DataSet1.ReadXml(Xml);
                     break;
-                case APIFunction.VideoListByCategoryAndTag:
-                    DataSet1.ReadXml(VideoMethods1.ListByCategoryAndTag(CategoryId1, Tag1, CurrentPage1, PerPage1));
+                case APIFunction.videos_list_by_category_and_tag:
+                    using (System.Xml.XmlReader Xml = VideoMethods1.ListByCategoryAndTag(CategoryId1, Tag1, CurrentPage1, PerPage1)) DataSet1.ReadXml(Xml);
                     break;
             }
 
@@ -451,8 +453,8 @@ namespace YouTubeBubble
             {
                 SetStatusBarLabel1("No videos found");
             }
-            SetNavigationButtons();
             EnableRibbonButtons();
+            SetNavigationButtons();
             // Switches the shared bar from marquee to standard and fills it to the parent's
             // maximum once the fetch is done.
             SetStatusBarProgressBarStandard();
@@ -603,15 +605,15 @@ namespace YouTubeBubble
 
             switch (APIFunction1)
             {
-                case APIFunction.VideoListByTag:
+                case APIFunction.videos_list_by_tag:
                     this.Text = "Search " + Tag1;
                     SetStatusBarLabel1("Searching videos for <b>" + Tag1 + "</b> . . .");
                     break;
-                case APIFunction.VideoListByUser:
+                case APIFunction.videos_list_by_user:
                     this.Text = User1 + " videos";
                     SetStatusBarLabel1("Searching videos for user <b>" + User1 + "</b> . . .");
                     break;
-                case APIFunction.VideoListByCategoryAndTag:
+                case APIFunction.videos_list_by_category_and_tag:
                     // The category name is used only for the window title and status text. The
                     // request itself sends CategoryId1.
                     string Category = GeneralUtils1.GetCategoryById(CategoryId1);

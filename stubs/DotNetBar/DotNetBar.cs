@@ -123,7 +123,7 @@ namespace DevComponents.DotNetBar
         public virtual string Text
         {
             get { return text; }
-            set { text = value; ToolStripItem.Text = Markup.Plain(value); }
+            set { text = value; ToolStripItem.Text = Markup.Plain(value ?? "").Replace("\r\n", " "); }
         }
     }
 
@@ -252,13 +252,12 @@ namespace DevComponents.DotNetBar
 
         public void SetContextMenuEx(Control control, BaseItem item)
         {
-            control.MouseUp += (sender, e) =>
+            ContextMenuStrip menu = new ContextMenuStrip();
+            foreach (BaseItem subItem in ((ButtonItem)item).SubItems)
             {
-                if (e.Button == MouseButtons.Right)
-                {
-                    ((ButtonItem)item).MenuItem.DropDown.Show(control, e.Location);
-                }
-            };
+                menu.Items.Add(subItem.ToolStripItem);
+            }
+            control.ContextMenuStrip = menu;
         }
 
         public void BeginInit() { }

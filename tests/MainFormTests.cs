@@ -1,0 +1,139 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using Xunit;
+using YouTubeBubble.OptionsManager;
+using YouTubeBubble.Properties;
+
+namespace YouTubeBubble.Tests
+{
+    public class MainFormTests : IDisposable
+    {
+        private readonly MainForm main;
+
+        public MainFormTests()
+        {
+            TestSupport.StartServer();
+            TestSupport.NewUserDirectory();
+            Settings.Default.Reset();
+            Settings.Default.NumberOfVideosPerPage = 5;
+            main = new MainForm();
+            main.Show();
+        }
+
+        public void Dispose()
+        {
+            main.Close();
+            main.Dispose();
+        }
+
+        private T Field<T>(object owner, string name)
+        {
+            return TestSupport.Field<T>(owner, name);
+        }
+
+        private string Status(string label)
+        {
+            return Regex.Replace(Field<LabelItem>(main, label).Text, "<[^>]*>", "");
+        }
+
+        /// <summary>Searches as a user does and waits for the results window to finish its fetch.</summary>
+        private SearchResultsWithPagingForm Search(int kind, string text, int category = 0)
+        {
+            Field<ComboBox>(main, "comboBoxExSearchType").SelectedIndex = kind;
+            Field<ComboBox>(main, "comboBoxExCategory").SelectedIndex = category;
+            Field<ComboBox>(main, "comboBoxExSearch").Text = text;
+            Field<Button>(main, "buttonXSearch").PerformClick();
+            SearchResultsWithPagingForm results = (SearchResultsWithPagingForm)main.ActiveMdiChild;
+            WaitForFetch(results);
+            return results;
+        }
+
+        private static void WaitForFetch(SearchResultsWithPagingForm results)
+        {
+            Assert.True(TestSupport.WaitFor(() => results.listViewEx1.Visible && !results.backgroundWorker1.IsBusy));
+        }
+
+        private static string[] Cells(SearchResultsWithPagingForm results, int column)
+        {
+            return results.listViewEx1.Items.Cast<ListViewItem>().Select(i => i.SubItems[column].Text).ToArray();
+        }
+
+        [Fact]
+        public void TagSearchPagesAndShowsCountAndPage()
+        {
+            SearchResultsWithPagingForm results = Search(0, "music");
+            string[] firstPage = Cells(results, 0);
+            Assert.Equal(5, firstPage.Length);
+            Assert.Equal("12 videos found", Status("labelItemStatus1"));
+            Assert.Equal("Page 1 of 3", Status("labelItemStatus2"));
+            Assert.False(Field<ButtonItem>(results, "buttonItemPreviousPage").Enabled);
+
+            Field<ButtonItem>(results, "buttonItemNextPage").RaiseClick();
+            WaitForFetch(results);
+            Assert.Equal("Page 2 of 3", Status("labelItemStatus2"));
+            Assert.Equal(5, Cells(results, 0).Length);
+            Assert.Empty(Cells(results, 0).Intersect(firstPage));
+            Assert.True(Field<ButtonItem>(main, "buttonItemCloseAll").Enabled);
+        }
+
+        [Fact]
+        public void UserAndCategorySearchesListTheirVideos()
+        {
+            SearchResultsWithPagingForm byUser = Search(1, "eve");
+            Assert.Equal(new[] {"eve"}, Cells(byUser, 1).Distinct());
+            Assert.Equal("eve videos", byUser.Text);
+
+            int howto = Field<ComboBox>(main, "comboBoxExCategory").Items.IndexOf("Howto & DIY");
+            SearchResultsWithPagingForm byCategory = Search(2, "tutorial", howto);
+            Assert.Equal(new[] {"Bread baking", "Guitar lesson one", "Guitar lesson two", "Pasta in ten minutes"}, Cells(byCategory, 0).OrderBy(t => t));
+            Assert.Equal("Search tutorial in Howto & DIY", byCategory.Text);
+        }
+
+        [Fact]
+        public void SortViewAndOpenPlayer()
+        {
+            Settings.Default.NumberOfVideosPerPage = 20;
+            SearchResultsWithPagingForm results = Search(0, "music");
+            Field<ButtonItem>(results, "buttonItemContextMenuViewers").RaiseClick();
+            int[] viewers = Cells(results, 5).Select(int.Parse).ToArray();
+            Assert.Equal(viewers.OrderBy(v => v), viewers);
+            Assert.True(Field<ButtonItem>(results, "buttonItemContextMenuViewers").Checked);
+
+            Field<ButtonItem>(results, "buttonItemThumbnails").RaiseClick();
+            Assert.Equal(View.LargeIcon, results.listViewEx1.View);
+            Assert.True(Field<ButtonItem>(results, "buttonItemContextMenuThumbnails").Checked);
+            Assert.False(Field<ButtonItem>(results, "buttonItemContextMenuDetail").Checked);
+
+            ListViewItem first = results.listViewEx1.Items[0];
+            first.Selected = true;
+            Application.DoEvents();
+            results.GetType().GetMethod("listViewEx1_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(results, new object[] {results.listViewEx1, new KeyEventArgs(Keys.Return)});
+            FlashPlayerForm player = main.MdiChildren.OfType<FlashPlayerForm>().Single();
+            Assert.Equal(first.Text, player.Title1);
+            Assert.Equal(TestSupport.StartServer() + "/v/" + player.VideoId1, player.axShockwaveFlash1.Movie);
+        }
+
+        [Fact]
+        public void OptionsSaveSortWordAndClearSearchHistory()
+        {
+            Search(0, "cats");
+            ComboBox search = Field<ComboBox>(main, "comboBoxExSearch");
+            Assert.Equal(new object[] {"cats"}, search.Items.Cast<object>());
+
+            TestSupport.WhileModal<OptionsForm>(() => Field<ButtonItem>(main, "buttonItemOptions").RaiseClick(), options =>
+            {
+                Field<ComboBox>(options, "comboBoxExDefaultSort").Text = "Date Uploaded Descending";
+                string asked = TestSupport.AnswerMessageBox(() => Field<Button>(options, "buttonXClearSearchHistory").PerformClick(), DialogResult.Yes);
+                Assert.StartsWith("YouTubeBubble Options", asked);
+                Field<Button>(options, "buttonX1").PerformClick();
+            });
+            Assert.Equal("DateUploaded Descending", Settings.Default.DefaultSort);
+            Assert.Empty(search.Items);
+        }
+    }
+}
