@@ -6,6 +6,8 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Xunit;
+using YouTubeBubble.FavoritesManager;
+using YouTubeBubble.Globals;
 using YouTubeBubble.OptionsManager;
 using YouTubeBubble.Properties;
 
@@ -13,7 +15,7 @@ namespace YouTubeBubble.Tests
 {
     public class MainFormTests : IDisposable
     {
-        private readonly MainForm main;
+        private MainForm main;
 
         public MainFormTests()
         {
@@ -134,6 +136,90 @@ namespace YouTubeBubble.Tests
             });
             Assert.Equal("DateUploaded Descending", Settings.Default.DefaultSort);
             Assert.Empty(search.Items);
+        }
+    
+        private void Invoke(object owner, string method, params object[] args)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
+        }
+
+        private void Restart()
+        {
+            main.Close();
+            main.Dispose();
+            main = new MainForm();
+            main.Show();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void FavoritesPaneRefusesBadLabelsRenamesMovesOpensAndDeletes()
+        {
+            FavoritesManagerUtils utils = new FavoritesManagerUtils();
+            DataSetFavorites favorites = new DataSetFavorites();
+            utils.AddFavoriteFolder(favorites, "Music");
+            utils.AddFavoriteItem(favorites, "v01", "Song", "ann", "music", null);
+            utils.AddFavoriteItem(favorites, "v13", "Other", "bob", "travel", null);
+            main.RefreshFavorites();
+            TreeView tree = Field<TreeView>(main, "treeViewFavorites");
+            TreeNode song = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Song");
+
+            foreach (string label in new[] {" ", "a.b", "a@b", "a,b", "a!"})
+            {
+                song.BeginEdit();
+                NodeLabelEditEventArgs edit = new NodeLabelEditEventArgs(song, label);
+                string message = TestSupport.AnswerMessageBox(() => Invoke(main, "treeViewFavorites_AfterLabelEdit", tree, edit));
+                string expected = label == " " ? AppGlobals.TreeNodeLabelCannotBeBlank : AppGlobals.InvalidTreeNodeLabel;
+                Assert.Equal("Favorites: " + Regex.Replace(expected, "<[^>]*>", ""), message);
+                Assert.True(edit.CancelEdit);
+            }
+            Invoke(main, "treeViewFavorites_AfterLabelEdit", tree, new NodeLabelEditEventArgs(song, "Song renamed"));
+
+            TreeNode folder = tree.Nodes[0];
+            System.Drawing.Point onFolder = tree.PointToScreen(new System.Drawing.Point(folder.Bounds.X + 2, folder.Bounds.Y + 2));
+            Invoke(main, "treeViewFavorites_DragDrop", tree, new DragEventArgs(new DataObject(song), 0, onFolder.X, onFolder.Y, DragDropEffects.Move, DragDropEffects.Move));
+            folder = tree.Nodes[0];
+            Assert.Equal("Song renamed", folder.Nodes[0].Text);
+
+            tree.SelectedNode = folder.Nodes[0];
+            Invoke(main, "treeViewFavorites_KeyDown", tree, new KeyEventArgs(Keys.Return));
+            Assert.Equal("v01", main.MdiChildren.OfType<FlashPlayerForm>().Single().VideoId1);
+
+            tree.SelectedNode = folder;
+            TestSupport.AnswerMessageBox(() => Invoke(main, "treeViewFavorites_KeyDown", tree, new KeyEventArgs(Keys.Delete)), DialogResult.Yes);
+            Assert.Equal(new[] {"Other"}, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            favorites = new DataSetFavorites();
+            favorites.ReadXml(AppGlobals.FavoritesFile);
+            Assert.Equal(1, favorites.Videos.Rows.Count);
+        }
+
+        [Fact]
+        public void WorkspaceIsSavedOnExitAndReopened()
+        {
+            Settings.Default.SaveWorkspaceOnExit = true;
+            SearchResultsWithPagingForm results = Search(0, "music");
+            Field<ButtonItem>(results, "buttonItemNextPage").RaiseClick();
+            WaitForFetch(results);
+            new Utilities.GeneralUtils().ShowFormAsMdi(new FlashPlayerForm("v05", "Festival crowd", "ann", "music live festival"), main);
+
+            Restart();
+            SearchResultsWithPagingForm reopened = main.MdiChildren.OfType<SearchResultsWithPagingForm>().Single();
+            WaitForFetch(reopened);
+            Assert.Equal("music", reopened.Tag1);
+            Assert.Equal(2, reopened.CurrentPage1);
+            Assert.Equal(5, Cells(reopened, 0).Length);
+            Assert.Equal("Festival crowd", main.MdiChildren.OfType<FlashPlayerForm>().Single().Title1);
+        }
+
+        [Fact]
+        public void LayoutIsRestored()
+        {
+            Settings.Default.SaveApplicationLayoutOnExit = true;
+            main.Bounds = new System.Drawing.Rectangle(40, 30, 900, 600);
+            Field<TreeView>(main, "treeViewFavorites").Width = 250;
+            Restart();
+            Assert.Equal(new System.Drawing.Rectangle(40, 30, 900, 600), main.Bounds);
+            Assert.Equal(250, Field<TreeView>(main, "treeViewFavorites").Width);
         }
     }
 }

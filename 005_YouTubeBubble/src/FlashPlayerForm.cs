@@ -57,7 +57,10 @@ namespace YouTubeBubble
         {
             using (FavoriteAddForm FavoriteAddForm1 = new FavoriteAddForm(VideoId1, Title1, Author1, Tags1))
             {
-                FavoriteAddForm1.ShowDialog(this);
+                if (FavoriteAddForm1.ShowDialog(this) == DialogResult.OK)
+                {
+                    ((MainForm)this.MdiParent).RefreshFavorites();
+                }
             }
         }
 

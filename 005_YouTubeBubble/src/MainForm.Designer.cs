@@ -31,6 +31,9 @@ namespace YouTubeBubble
             this.labelItemStatus1 = new DevComponents.DotNetBar.LabelItem();
             this.labelItemStatus2 = new DevComponents.DotNetBar.LabelItem();
             this.progressBarItem1 = new DevComponents.DotNetBar.ProgressBarItem();
+            this.treeViewFavorites = new System.Windows.Forms.TreeView();
+            this.splitterFavorites = new System.Windows.Forms.Splitter();
+            this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
             this.panelRibbon.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -144,11 +147,39 @@ namespace YouTubeBubble
             this.progressBarItem1.Maximum = 100;
             this.progressBarItem1.Name = "progressBarItem1";
             // 
+            // treeViewFavorites
+            // 
+            this.treeViewFavorites.AllowDrop = true;
+            this.treeViewFavorites.Dock = System.Windows.Forms.DockStyle.Left;
+            this.treeViewFavorites.HideSelection = false;
+            this.treeViewFavorites.LabelEdit = true;
+            this.treeViewFavorites.Name = "treeViewFavorites";
+            this.treeViewFavorites.Size = new System.Drawing.Size(200, 400);
+            this.treeViewFavorites.TabIndex = 4;
+            this.treeViewFavorites.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.treeViewFavorites_AfterLabelEdit);
+            this.treeViewFavorites.ItemDrag += new System.Windows.Forms.ItemDragEventHandler(this.treeViewFavorites_ItemDrag);
+            this.treeViewFavorites.DragOver += new System.Windows.Forms.DragEventHandler(this.treeViewFavorites_DragOver);
+            this.treeViewFavorites.DragDrop += new System.Windows.Forms.DragEventHandler(this.treeViewFavorites_DragDrop);
+            this.treeViewFavorites.KeyDown += new System.Windows.Forms.KeyEventHandler(this.treeViewFavorites_KeyDown);
+            this.treeViewFavorites.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeViewFavorites_NodeMouseDoubleClick);
+            // 
+            // splitterFavorites
+            // 
+            this.splitterFavorites.Name = "splitterFavorites";
+            // 
+            // notifyIcon1
+            // 
+            this.notifyIcon1.Icon = System.Drawing.SystemIcons.Application;
+            this.notifyIcon1.Text = "YouTubeBubble";
+            this.notifyIcon1.Click += new System.EventHandler(this.notifyIcon1_Click);
+            // 
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(984, 662);
+            this.Controls.Add(this.splitterFavorites);
+            this.Controls.Add(this.treeViewFavorites);
             this.Controls.Add(this.panelChildRibbon);
             this.Controls.Add(this.panelRibbon);
             this.Controls.Add(this.barStatus);
@@ -157,6 +188,7 @@ namespace YouTubeBubble
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "YouTubeBubble";
             this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Resize += new System.EventHandler(this.MainForm_Resize);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.MdiChildActivate += new System.EventHandler(this.MainForm_MdiChildActivate);
             this.panelRibbon.ResumeLayout(false);
@@ -179,5 +211,8 @@ namespace YouTubeBubble
         private DevComponents.DotNetBar.LabelItem labelItemStatus1;
         private DevComponents.DotNetBar.LabelItem labelItemStatus2;
         public DevComponents.DotNetBar.ProgressBarItem progressBarItem1;
+        private System.Windows.Forms.TreeView treeViewFavorites;
+        private System.Windows.Forms.Splitter splitterFavorites;
+        private System.Windows.Forms.NotifyIcon notifyIcon1;
     }
 }

@@ -2,14 +2,18 @@
  * The MDI main window. Its ribbon area holds the search input (with earlier searches in its
  * drop-down), the search kind and category, Options and the window buttons; the active child's
  * RibbonBar, kept hidden in the child's RibbonBarMergeContainer, is shown below them while that
- * child is active. The status bar shows the active child's status text and progress.
+ * child is active. The status bar shows the active child's status text and progress. The
+ * favorites pane on the left lists the favorites. On exit the open windows and the window's
+ * layout are saved when the options say so, and restored at the next start.
  */
 using System;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using DevComponents.DotNetBar;
+using YouTubeBubble.FavoritesManager;
 using YouTubeBubble.Globals;
 using YouTubeBubble.Utilities;
 
@@ -19,6 +23,8 @@ namespace YouTubeBubble
     {
         GeneralUtils GeneralUtils1 = new GeneralUtils();
         DataSetSearchHistory DataSetSearchHistory1 = new DataSetSearchHistory();
+        FavoritesManagerUtils FavoritesManagerUtils1 = new FavoritesManagerUtils();
+        DataSetFavorites DataSetFavorites1 = new DataSetFavorites();
 
         /// <summary>
         /// The active child's RibbonBar while it is shown here, and the container it came from.
@@ -38,18 +44,285 @@ namespace YouTubeBubble
             comboBoxExSearchType.SelectedIndex = 0;
             LoadSearchHistory();
             Controls.OfType<MdiClient>().First().ControlRemoved += MdiClient_ControlRemoved;
+            RefreshFavorites();
+            if (Properties.Settings.Default.SaveApplicationLayoutOnExit && File.Exists(AppGlobals.ApplicationLayoutFile))
+            {
+                LoadApplicationLayout();
+            }
+            if (Properties.Settings.Default.SaveWorkspaceOnExit && File.Exists(AppGlobals.LastWorkspaceFile))
+            {
+                LoadWorkspace();
+            }
         }
 
         /// <summary>
-        /// Closes the child windows while they still have this window as their parent.
+        /// Saves what the options ask for, then closes the child windows while they still have
+        /// this window as their parent.
         /// </summary>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (Properties.Settings.Default.SaveApplicationLayoutOnExit)
+            {
+                SaveApplicationLayout();
+            }
+            if (Properties.Settings.Default.SaveWorkspaceOnExit)
+            {
+                SaveWorkspace();
+            }
             foreach (Form Child in MdiChildren)
             {
                 Child.Close();
             }
         }
+
+        private void MainForm_Resize(object sender, EventArgs e)
+        {
+            if (WindowState == FormWindowState.Minimized && Properties.Settings.Default.MinimizeToSystemTray)
+            {
+                Hide();
+                notifyIcon1.Visible = true;
+            }
+        }
+
+        private void notifyIcon1_Click(object sender, EventArgs e)
+        {
+            Show();
+            WindowState = FormWindowState.Normal;
+            notifyIcon1.Visible = false;
+        }
+
+        #region Workspace and layout
+
+        /// <summary>
+        /// One DataSetWorkspace row per child window: its bounds and state, and its search and
+        /// page, or its video.
+        /// </summary>
+        private void SaveWorkspace()
+        {
+            DataSetWorkspace Workspace = new DataSetWorkspace();
+            foreach (Form Child in MdiChildren)
+            {
+                DataSetWorkspace.MdiChildrenRow Row = Workspace.MdiChildren.NewMdiChildrenRow();
+                System.Drawing.Rectangle Bounds1 = Child.WindowState == FormWindowState.Normal ? Child.Bounds : Child.RestoreBounds;
+                Row.form_type = Child.GetType().Name;
+                Row.location_x = Bounds1.X;
+                Row.location_y = Bounds1.Y;
+                Row.width = Bounds1.Width;
+                Row.height = Bounds1.Height;
+                Row.window_state = Child.WindowState.ToString();
+                SearchResultsWithPagingForm Results = Child as SearchResultsWithPagingForm;
+                if (Results != null)
+                {
+                    Row.api_function = Results.APIFunction1.ToString();
+                    Row.tag = Results.Tag1 ?? "";
+                    Row.user = Results.User1 ?? "";
+                    Row.category_id = Results.CategoryId1;
+                    Row.current_page = Results.CurrentPage1;
+                    Row.view_mode = Results.ViewMode1 ?? "";
+                    Row.sort_column = Results.SortColumn1.ToString();
+                    Row.sort_order = Results.SortOrder1.ToString();
+                }
+                FlashPlayerForm Player = Child as FlashPlayerForm;
+                if (Player != null)
+                {
+                    Row.video_id = Player.VideoId1;
+                    Row.title = Player.Title1;
+                    Row.author = Player.Author1;
+                    Row.url = Player.axShockwaveFlash1.Movie;
+                    Row.tags = Player.Tags1;
+                }
+                Workspace.MdiChildren.AddMdiChildrenRow(Row);
+            }
+            Workspace.WriteXml(AppGlobals.LastWorkspaceFile);
+        }
+
+        private void LoadWorkspace()
+        {
+            DataSetWorkspace Workspace = new DataSetWorkspace();
+            Workspace.ReadXml(AppGlobals.LastWorkspaceFile);
+            foreach (DataSetWorkspace.MdiChildrenRow Row in Workspace.MdiChildren.Rows)
+            {
+                Form Child;
+                if (Row.form_type == typeof(FlashPlayerForm).Name)
+                {
+                    Child = new FlashPlayerForm(Row.video_id, Row.title, Row.author, Row.tags);
+                }
+                else
+                {
+                    APIFunction Function = (APIFunction)Enum.Parse(typeof(APIFunction), Row.api_function);
+                    SearchResultsWithPagingForm Results = Function == APIFunction.videos_list_by_category_and_tag
+                        ? new SearchResultsWithPagingForm(Function, Row.category_id, Row.tag)
+                        : new SearchResultsWithPagingForm(Function, Function == APIFunction.videos_list_by_user ? Row.user : Row.tag);
+                    Results.CurrentPage1 = Row.current_page;
+                    Child = Results;
+                }
+                Child.StartPosition = FormStartPosition.Manual;
+                Child.Bounds = new System.Drawing.Rectangle(Row.location_x, Row.location_y, Row.width, Row.height);
+                GeneralUtils1.ShowFormAsMdi(Child, this);
+                Child.WindowState = (FormWindowState)Enum.Parse(typeof(FormWindowState), Row.window_state);
+                if (Child is SearchResultsWithPagingForm)
+                {
+                    // Load has read the defaults from the options; the saved view and sort apply
+                    // when the page arrives.
+                    SearchResultsWithPagingForm Results = (SearchResultsWithPagingForm)Child;
+                    Results.ViewMode1 = Row.view_mode;
+                    Results.SortColumn1 = int.Parse(Row.sort_column);
+                    Results.SortOrder1 = (SortOrder)Enum.Parse(typeof(SortOrder), Row.sort_order);
+                }
+            }
+        }
+
+        private void SaveApplicationLayout()
+        {
+            System.Drawing.Rectangle Bounds1 = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+            new XElement("ApplicationLayout",
+                new XElement("location_x", Bounds1.X),
+                new XElement("location_y", Bounds1.Y),
+                new XElement("width", Bounds1.Width),
+                new XElement("height", Bounds1.Height),
+                new XElement("window_state", WindowState == FormWindowState.Maximized ? WindowState : FormWindowState.Normal),
+                new XElement("favorites_width", treeViewFavorites.Width)).Save(AppGlobals.ApplicationLayoutFile);
+        }
+
+        private void LoadApplicationLayout()
+        {
+            XElement Layout = XElement.Load(AppGlobals.ApplicationLayoutFile);
+            StartPosition = FormStartPosition.Manual;
+            Bounds = new System.Drawing.Rectangle((int)Layout.Element("location_x"), (int)Layout.Element("location_y"), (int)Layout.Element("width"), (int)Layout.Element("height"));
+            WindowState = (FormWindowState)Enum.Parse(typeof(FormWindowState), (string)Layout.Element("window_state"));
+            treeViewFavorites.Width = (int)Layout.Element("favorites_width");
+        }
+
+        #endregion
+
+        #region Favorites
+
+        /// <summary>
+        /// Fills the favorites pane, folders and items, from the favorites file.
+        /// </summary>
+        public void RefreshFavorites()
+        {
+            FavoritesManagerUtils1.LoadAndPopulateFavoritesTree(DataSetFavorites1, treeViewFavorites, true);
+            treeViewFavorites.ExpandAll();
+        }
+
+        private void treeViewFavorites_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            OpenFavorite(e.Node);
+        }
+
+        private void treeViewFavorites_KeyDown(object sender, KeyEventArgs e)
+        {
+            TreeNode Node = treeViewFavorites.SelectedNode;
+            if (Node == null)
+            {
+                return;
+            }
+            switch (e.KeyCode)
+            {
+                case Keys.Return:
+                    OpenFavorite(Node);
+                    break;
+                case Keys.F2:
+                    Node.BeginEdit();
+                    break;
+                case Keys.Delete:
+                    DeleteFavorite(Node);
+                    break;
+            }
+        }
+
+        private void OpenFavorite(TreeNode Node)
+        {
+            FavoriteItem Item = Node.Tag as FavoriteItem;
+            if (Item != null)
+            {
+                GeneralUtils1.ShowFormAsMdi(new FlashPlayerForm(Item.Id1, Item.Title1, Item.Author1, Item.Tags1), this);
+            }
+        }
+
+        private void DeleteFavorite(TreeNode Node)
+        {
+            if (MessageBoxEx.Show(String.Format(AppGlobals.ConfirmDeleteFavorite, Node.Text), "Favorites", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return;
+            }
+            if (Node.Tag is FavoriteFolder)
+            {
+                FavoritesManagerUtils1.DeleteFavoriteFolder(DataSetFavorites1, ((FavoriteFolder)Node.Tag).Id1);
+            }
+            else
+            {
+                FavoritesManagerUtils1.DeleteFavoriteItem(DataSetFavorites1, ((FavoriteItem)Node.Tag).Id1);
+            }
+            RefreshFavorites();
+        }
+
+        private void treeViewFavorites_AfterLabelEdit(object sender, NodeLabelEditEventArgs e)
+        {
+            if (e.Label == null)
+            {
+                return;
+            }
+            string Message = null;
+            if (e.Label.Trim() == "")
+            {
+                Message = AppGlobals.TreeNodeLabelCannotBeBlank;
+            }
+            else if (e.Label.IndexOfAny(new[] {'@', '.', ',', '!'}) >= 0)
+            {
+                Message = AppGlobals.InvalidTreeNodeLabel;
+            }
+            if (Message != null)
+            {
+                e.CancelEdit = true;
+                MessageBoxEx.Show(Message, "Favorites", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (e.Node.Tag is FavoriteFolder)
+            {
+                FavoritesManagerUtils1.UpdateFavoriteFolder(DataSetFavorites1, ((FavoriteFolder)e.Node.Tag).Id1, e.Label);
+            }
+            else
+            {
+                FavoritesManagerUtils1.UpdateFavoriteItem(DataSetFavorites1, ((FavoriteItem)e.Node.Tag).Id1, e.Label);
+            }
+        }
+
+        private void treeViewFavorites_ItemDrag(object sender, ItemDragEventArgs e)
+        {
+            DoDragDrop(e.Item, DragDropEffects.Move);
+        }
+
+        private void treeViewFavorites_DragOver(object sender, DragEventArgs e)
+        {
+            e.Effect = e.Data.GetDataPresent(typeof(TreeNode)) ? DragDropEffects.Move : DragDropEffects.None;
+        }
+
+        /// <summary>
+        /// A node dropped on a folder moves into it; dropped on the empty area it moves to the
+        /// root. A folder is not moved into itself or its own sub-folders.
+        /// </summary>
+        private void treeViewFavorites_DragDrop(object sender, DragEventArgs e)
+        {
+            TreeNode Dragged = (TreeNode)e.Data.GetData(typeof(TreeNode));
+            TreeNode Target = treeViewFavorites.GetNodeAt(treeViewFavorites.PointToClient(new System.Drawing.Point(e.X, e.Y)));
+            if (Target != null && !(Target.Tag is FavoriteFolder))
+            {
+                return;
+            }
+            for (TreeNode Node = Target; Node != null; Node = Node.Parent)
+            {
+                if (Node == Dragged)
+                {
+                    return;
+                }
+            }
+            FavoritesManagerUtils1.MoveElementTo(DataSetFavorites1, (AbstractFavoriteElement)Dragged.Tag, Target == null ? null : (FavoriteFolder)Target.Tag);
+            RefreshFavorites();
+        }
+
+        #endregion
 
         #region Search
 

@@ -22,6 +22,15 @@ namespace YouTubeBubble
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            if (Properties.Settings.Default.ShowSplashScreen)
+            {
+                using (SplashForm SplashForm1 = new SplashForm())
+                {
+                    SplashForm1.Show();
+                    SplashForm1.Refresh();
+                    System.Threading.Thread.Sleep(1500);
+                }
+            }
             Application.Run(new MainForm());
         }
     }
