@@ -27,8 +27,10 @@ namespace YouTubeBubble
                 using (SplashForm SplashForm1 = new SplashForm())
                 {
                     SplashForm1.Show();
-                    SplashForm1.Refresh();
-                    System.Threading.Thread.Sleep(1500);
+                    for (DateTime Until = DateTime.Now.AddSeconds(1.5); DateTime.Now < Until; System.Threading.Thread.Sleep(20))
+                    {
+                        Application.DoEvents();
+                    }
                 }
             }
             Application.Run(new MainForm());
