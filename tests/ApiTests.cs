@@ -84,5 +84,25 @@ namespace YouTubeBubble.Tests
             Assert.Equal(130, videos.GetImageFromURL(url).Width);
             Assert.Null(videos.GetImageFromURL("http://127.0.0.1:1/none.png"));
         }
+    
+        [Fact]
+        public void UserProfileFavoritesAndFriends()
+        {
+            UserMethods users = new UserMethods();
+            Assert.Equal("Archer", Read(users.GetProfile("ann")).Tables["user_profile"].Rows[0]["last_name"]);
+            Assert.Equal(new[] {"v01", "v07", "v12"}, Column(Read(users.ListFavoriteVideos("ann")), "id"));
+            DataSet friends = Read(users.ListFriends("ann"));
+            Assert.Equal(new[] {"bob", "cid"}, friends.Tables["friend"].Rows.Cast<DataRow>().Select(r => r["user"].ToString()));
+        }
+
+        [Fact]
+        public void PopularListsOnlyUploadsWithinTheTimeRange()
+        {
+            string[] day = Column(Read(videos.ListPopular("day")), "upload_time");
+            long now = (long)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
+            Assert.NotEmpty(day);
+            Assert.All(day, time => Assert.InRange(now - long.Parse(time), 0, 24 * 3600));
+            Assert.True(Column(Read(videos.ListPopular("all")), "id").Length > day.Length);
+        }
     }
 }
