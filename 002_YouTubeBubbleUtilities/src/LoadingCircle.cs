@@ -12,7 +12,7 @@ namespace YouTubeBubble.Utilities
     /// </summary>
     public class LoadingCircle : Control
     {
-        public enum StylePresets { MacOSX, Custom }
+        public enum StylePresets { MacOSX }
 
         private readonly Timer Timer1 = new Timer();
         private int LeadSpoke;

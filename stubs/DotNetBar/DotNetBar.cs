@@ -163,8 +163,6 @@ namespace DevComponents.DotNetBar
             MenuItem.Click += (sender, e) => OnClick();
         }
 
-        public ButtonItem(string name, string text) : this() { Name = name; Text = text; }
-
         internal ToolStripMenuItem MenuItem { get { return (ToolStripMenuItem)ToolStripItem; } }
         public SubItemsCollection SubItems { get; private set; }
         public List<eShortcut> Shortcuts { get; private set; }
