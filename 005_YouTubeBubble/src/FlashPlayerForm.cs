@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using YouTubeBubble.FavoritesManager;
 using YouTubeBubble.Globals;
-using YouTubeBubble.Utilities;
 
 namespace YouTubeBubble
 {
@@ -13,8 +12,6 @@ namespace YouTubeBubble
     /// </summary>
     public class FlashPlayerForm : Office2007Form
     {
-        GeneralUtils GeneralUtils1 = new GeneralUtils();
-
         public string VideoId1;
         public string Title1;
         public string Author1;
@@ -42,14 +39,6 @@ namespace YouTubeBubble
             if (Properties.Settings.Default.AutoPlayVideoOnLoad)
             {
                 axShockwaveFlash1.Play();
-            }
-        }
-
-        private void FlashPlayerForm_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            if (GeneralUtils1.NumberOfMdiChildren(this.MdiParent) == 1)
-            {
-                ((MainForm)this.MdiParent).DisableMdiFormRibbonButtons();
             }
         }
 
@@ -105,7 +94,6 @@ namespace YouTubeBubble
             this.Controls.Add(this.axShockwaveFlash1);
             this.Name = "FlashPlayerForm";
             this.Load += new EventHandler(this.FlashPlayerForm_Load);
-            this.FormClosed += new FormClosedEventHandler(this.FlashPlayerForm_FormClosed);
             this.ribbonBarMergeContainer1.ResumeLayout(false);
             this.ResumeLayout(false);
         }
