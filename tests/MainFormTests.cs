@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -220,6 +222,63 @@ namespace YouTubeBubble.Tests
             Restart();
             Assert.Equal(new System.Drawing.Rectangle(40, 30, 900, 600), main.Bounds);
             Assert.Equal(250, Field<TreeView>(main, "treeViewFavorites").Width);
+        }
+
+        /// <summary>The screen point in the middle of a ribbon item where it is shown.</summary>
+        private static Point Middle(BaseItem item)
+        {
+            Rectangle bounds = item.ToolStripItem.Bounds;
+            return item.ToolStripItem.Owner.PointToScreen(new Point(bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2));
+        }
+
+        [Fact]
+        public void ClickedChildWindowShowsItsRibbonAndStatus()
+        {
+            SearchResultsWithPagingForm music = Search(0, "music");
+            Search(0, "funny");
+            Assert.Equal("6 videos found", Status("labelItemStatus1"));
+
+            TestSupport.Click(music.PointToScreen(new Point(60, -8)));
+            Assert.True(TestSupport.WaitFor(() => Status("labelItemStatus1") == "12 videos found", 3000));
+            TestSupport.Click(Middle(Field<ButtonItem>(music, "buttonItemNextPage")));
+            WaitForFetch(music);
+            Assert.Equal(2, music.CurrentPage1);
+            Assert.Equal("Page 2 of 3", Status("labelItemStatus2"));
+        }
+
+        [Fact]
+        public void RestoreFromTrayBringsBackRibbonAndStatus()
+        {
+            Settings.Default.MinimizeToSystemTray = true;
+            Search(0, "music");
+            NotifyIcon icon = Field<NotifyIcon>(main, "notifyIcon1");
+            // Minimising needs a window manager; it stops once the window is back.
+            Process windowManager = Process.Start(new ProcessStartInfo("openbox") {UseShellExecute = false});
+            try
+            {
+                TestSupport.WaitFor(() => false, 1000);
+                main.WindowState = FormWindowState.Minimized;
+                Assert.True(TestSupport.WaitFor(() => !main.Visible && icon.Visible));
+                // No tray host runs here: the icon's click is raised as a tray host raises it.
+                typeof(NotifyIcon).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(icon, new object[] {EventArgs.Empty});
+                Assert.True(TestSupport.WaitFor(() => main.Visible && main.WindowState == FormWindowState.Normal));
+            }
+            finally
+            {
+                windowManager.Kill();
+                windowManager.WaitForExit();
+            }
+            Assert.True(TestSupport.WaitFor(() => Status("labelItemStatus1") == "12 videos found"));
+
+            bool optionsOpened = false;
+            TestSupport.WhileModal<OptionsForm>(() => TestSupport.Click(Middle(Field<ButtonItem>(main, "buttonItemOptions"))), options =>
+            {
+                optionsOpened = true;
+                options.Close();
+            });
+            Assert.True(optionsOpened);
+            TestSupport.Click(Middle(Field<ButtonItem>(main, "buttonItemCloseAll")));
+            Assert.True(TestSupport.WaitFor(() => main.MdiChildren.Length == 0));
         }
     }
 }

@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Drawing;
 using System.Reflection;
+using System.Runtime.InteropServices;
+
 using System.Windows.Forms;
 using Xunit;
 using YouTubeBubble.Globals;
@@ -110,6 +113,63 @@ namespace YouTubeBubble.Tests
             action();
             timer.Stop();
             return seen;
+        }
+
+        [DllImport("libX11")]
+        private static extern IntPtr XOpenDisplay(IntPtr name);
+
+        [DllImport("libX11")]
+        private static extern int XCloseDisplay(IntPtr display);
+
+        [DllImport("libX11")]
+        private static extern int XFlush(IntPtr display);
+
+        [DllImport("libXtst.so.6")]
+        private static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, UIntPtr delay);
+
+        [DllImport("libXtst.so.6")]
+        private static extern int XTestFakeButtonEvent(IntPtr display, uint button, bool press, UIntPtr delay);
+
+        /// <summary>
+        /// Presses the left button at a screen point, moves the pointer (to via in one jump
+        /// first, when given) in steps to another, and releases it there, through the X server
+        /// as a real mouse does. The gesture runs on its own thread while this one pumps window
+        /// messages, so that a drag loop or a dialog the gesture opens keeps running.
+        /// </summary>
+        public static void Drag(Point from, Point to, Point? via = null)
+        {
+            bool done = false;
+            new System.Threading.Thread(() =>
+            {
+                IntPtr display = XOpenDisplay(IntPtr.Zero);
+                Action<Point> move = p => { XTestFakeMotionEvent(display, -1, p.X, p.Y, UIntPtr.Zero); XFlush(display); System.Threading.Thread.Sleep(60); };
+                // A hand arrives with more than one motion: the control under it sees it enter.
+                move(new Point(from.X - 2, from.Y));
+                move(from);
+                XTestFakeButtonEvent(display, 1, true, UIntPtr.Zero);
+                Point start = via ?? from;
+                if (via != null)
+                {
+                    move(start);
+                }
+                for (int i = 1; i <= 8 && from != to; i++)
+                {
+                    move(new Point(start.X + (to.X - start.X) * i / 8, start.Y + (to.Y - start.Y) * i / 8));
+                }
+                System.Threading.Thread.Sleep(from == to ? 0 : 200);
+                XTestFakeButtonEvent(display, 1, false, UIntPtr.Zero);
+                XFlush(display);
+                XCloseDisplay(display);
+                done = true;
+            }).Start();
+            // The application reads the last events a moment after the server has them.
+            WaitFor(() => done);
+            WaitFor(() => false, 300);
+        }
+
+        public static void Click(Point at)
+        {
+            Drag(at, at);
         }
     }
 }

@@ -32,6 +32,11 @@ namespace YouTubeBubble
         RibbonBar MergedRibbonBar;
         RibbonBarMergeContainer MergedRibbonBarContainer;
 
+        /// <summary>
+        /// The child whose RibbonBar and status are shown.
+        /// </summary>
+        Form ShownMdiChild;
+
         public MainForm()
         {
             InitializeComponent();
@@ -43,7 +48,10 @@ namespace YouTubeBubble
             comboBoxExCategory.SelectedIndex = 0;
             comboBoxExSearchType.SelectedIndex = 0;
             LoadSearchHistory();
-            Controls.OfType<MdiClient>().First().ControlRemoved += MdiClient_ControlRemoved;
+            MdiClient MdiClient1 = Controls.OfType<MdiClient>().First();
+            MdiClient1.ControlAdded += MdiClient_ControlAdded;
+            MdiClient1.ControlRemoved += MdiClient_ControlRemoved;
+            MdiClient1.Layout += MdiChild_Activated;
             RefreshFavorites();
             if (Properties.Settings.Default.SaveApplicationLayoutOnExit && File.Exists(AppGlobals.ApplicationLayoutFile))
             {
@@ -75,9 +83,13 @@ namespace YouTubeBubble
             }
         }
 
+        /// <summary>
+        /// Under Mono, Show raises Resize while the window is still minimised: the tray icon,
+        /// visible until the restore is done, keeps that from hiding the window again.
+        /// </summary>
         private void MainForm_Resize(object sender, EventArgs e)
         {
-            if (WindowState == FormWindowState.Minimized && Properties.Settings.Default.MinimizeToSystemTray)
+            if (WindowState == FormWindowState.Minimized && Properties.Settings.Default.MinimizeToSystemTray && !notifyIcon1.Visible)
             {
                 Hide();
                 notifyIcon1.Visible = true;
@@ -482,6 +494,25 @@ namespace YouTubeBubble
         }
 
         /// <summary>
+        /// Under Mono MdiChildActivate is raised on only some activations by mouse, and a child's
+        /// Activated on most; on every one the client area lays out and the child gets the focus.
+        /// Each of these shows the active child's ribbon and status when another child was shown.
+        /// </summary>
+        private void MdiClient_ControlAdded(object sender, ControlEventArgs e)
+        {
+            ((Form)e.Control).Activated += MdiChild_Activated;
+            e.Control.GotFocus += MdiChild_Activated;
+        }
+
+        private void MdiChild_Activated(object sender, EventArgs e)
+        {
+            if (ActiveMdiChild != ShownMdiChild)
+            {
+                ShowChildRibbonAndStatus(ActiveMdiChild);
+            }
+        }
+
+        /// <summary>
         /// Under Mono a closing child leaves the client area before its FormClosed, and the last
         /// one closed raises no activation: the window buttons, ribbon and status are set here.
         /// </summary>
@@ -509,6 +540,7 @@ namespace YouTubeBubble
                 MergedRibbonBar = null;
             }
 
+            ShownMdiChild = Child;
             if (Child == null)
             {
                 ResetStatusBar();
