@@ -280,5 +280,18 @@ namespace YouTubeBubble.Tests
             TestSupport.Click(Middle(Field<ButtonItem>(main, "buttonItemCloseAll")));
             Assert.True(TestSupport.WaitFor(() => main.MdiChildren.Length == 0));
         }
+
+        [Fact]
+        public void HeaderClickAfterNextPageSortsThatPage()
+        {
+            SearchResultsWithPagingForm results = Search(0, "music");
+            Field<ButtonItem>(results, "buttonItemNextPage").RaiseClick();
+            WaitForFetch(results);
+            ListView list = results.listViewEx1;
+            TestSupport.Click(list.PointToScreen(new Point(list.Columns[0].Width + list.Columns[1].Width + 10, 5)));
+            Assert.True(TestSupport.WaitFor(() => results.SortColumn1 == 2, 3000));
+            TimeSpan[] lengths = Cells(results, 2).Select(l => TimeSpan.Parse(l.Length > 5 ? l : "0:" + l)).ToArray();
+            Assert.Equal(lengths.OrderBy(l => l), lengths);
+        }
     }
 }

@@ -395,6 +395,20 @@ namespace DevComponents.DotNetBar.Controls
         {
             Invalidate();
         }
+
+        /// <summary>
+        /// Under Mono a list whose items change while it is hidden comes back with its items
+        /// above the column headers; laying it out again once shown puts the headers on top.
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+            {
+                BeginUpdate();
+                EndUpdate();
+            }
+        }
     }
 
     /// <summary>A panel with its Text as a caption above its content.</summary>
