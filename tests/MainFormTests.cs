@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
@@ -292,6 +293,43 @@ namespace YouTubeBubble.Tests
             Assert.True(TestSupport.WaitFor(() => results.SortColumn1 == 2, 3000));
             TimeSpan[] lengths = Cells(results, 2).Select(l => TimeSpan.Parse(l.Length > 5 ? l : "0:" + l)).ToArray();
             Assert.Equal(lengths.OrderBy(l => l), lengths);
+        }
+
+        [Fact]
+        public void EachDragMovesThePressedNode()
+        {
+            FavoritesManagerUtils utils = new FavoritesManagerUtils();
+            DataSetFavorites favorites = new DataSetFavorites();
+            utils.AddFavoriteFolder(favorites, "Folder A");
+            utils.AddFavoriteFolder(favorites, "Folder B");
+            utils.AddFavoriteItem(favorites, "v01", "First", "ann", "music", null);
+            utils.AddFavoriteItem(favorites, "v02", "Second", "ann", "music", null);
+            main.RefreshFavorites();
+            TreeView tree = Field<TreeView>(main, "treeViewFavorites");
+            Func<string, Point> at = text =>
+            {
+                Rectangle bounds = TreeNodes(tree).Single(n => n.Text == text).Bounds;
+                return tree.PointToScreen(new Point(bounds.X + 5, bounds.Y + bounds.Height / 2));
+            };
+            Func<string, string> folderOf = title =>
+            {
+                DataSetFavorites saved = new DataSetFavorites();
+                saved.ReadXml(AppGlobals.FavoritesFile);
+                DataRow video = saved.Videos.Select("title = '" + title + "'").Single();
+                return video.IsNull("folder_id") ? null : (string)saved.Folders.Select("id = '" + video["folder_id"] + "'").Single()["name"];
+            };
+
+            // The first move of each drag leaves the pressed node's row.
+            TestSupport.Drag(at("Second"), at("Folder B"), new Point(tree.PointToScreen(Point.Empty).X + tree.ClientSize.Width - 5, at("Second").Y));
+            Assert.True(TestSupport.WaitFor(() => folderOf("Second") == "Folder B"));
+            TestSupport.Drag(at("First"), at("Folder A"), at("Second"));
+            Assert.True(TestSupport.WaitFor(() => folderOf("First") == "Folder A"));
+            Assert.Equal("Folder B", folderOf("Second"));
+        }
+
+        private static TreeNode[] TreeNodes(TreeView tree)
+        {
+            return tree.Nodes.Cast<TreeNode>().SelectMany(n => new[] {n}.Concat(n.Nodes.Cast<TreeNode>())).ToArray();
         }
     }
 }

@@ -157,9 +157,10 @@ namespace YouTubeBubble
             this.treeViewFavorites.Size = new System.Drawing.Size(200, 400);
             this.treeViewFavorites.TabIndex = 4;
             this.treeViewFavorites.AfterLabelEdit += new System.Windows.Forms.NodeLabelEditEventHandler(this.treeViewFavorites_AfterLabelEdit);
-            this.treeViewFavorites.ItemDrag += new System.Windows.Forms.ItemDragEventHandler(this.treeViewFavorites_ItemDrag);
             this.treeViewFavorites.DragOver += new System.Windows.Forms.DragEventHandler(this.treeViewFavorites_DragOver);
             this.treeViewFavorites.DragDrop += new System.Windows.Forms.DragEventHandler(this.treeViewFavorites_DragDrop);
+            this.treeViewFavorites.MouseDown += new System.Windows.Forms.MouseEventHandler(this.treeViewFavorites_MouseDown);
+            this.treeViewFavorites.MouseMove += new System.Windows.Forms.MouseEventHandler(this.treeViewFavorites_MouseMove);
             this.treeViewFavorites.KeyDown += new System.Windows.Forms.KeyEventHandler(this.treeViewFavorites_KeyDown);
             this.treeViewFavorites.NodeMouseDoubleClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.treeViewFavorites_NodeMouseDoubleClick);
             // 

@@ -37,6 +37,12 @@ namespace YouTubeBubble
         /// </summary>
         Form ShownMdiChild;
 
+        /// <summary>
+        /// The favorites node under the mouse when its button went down, and where.
+        /// </summary>
+        TreeNode PressedNode;
+        System.Drawing.Point PressedPoint;
+
         public MainForm()
         {
             InitializeComponent();
@@ -301,9 +307,31 @@ namespace YouTubeBubble
             }
         }
 
-        private void treeViewFavorites_ItemDrag(object sender, ItemDragEventArgs e)
+        /// <summary>
+        /// Under Mono, ItemDrag hands on the node under the mouse where it has first moved, not
+        /// the one pressed, and none over the empty area: the drag starts here instead, with the
+        /// node pressed, once the mouse has moved past the drag size.
+        /// </summary>
+        private void treeViewFavorites_MouseDown(object sender, MouseEventArgs e)
         {
-            DoDragDrop(e.Item, DragDropEffects.Move);
+            PressedNode = treeViewFavorites.GetNodeAt(e.Location);
+            PressedPoint = e.Location;
+        }
+
+        private void treeViewFavorites_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (PressedNode != null && e.Button == MouseButtons.Left
+                && (Math.Abs(e.X - PressedPoint.X) > SystemInformation.DragSize.Width || Math.Abs(e.Y - PressedPoint.Y) > SystemInformation.DragSize.Height))
+            {
+                TreeNode Dragged = PressedNode;
+                PressedNode = null;
+                // Under Mono a press on the selected node has begun editing its label.
+                if (Dragged.IsEditing)
+                {
+                    Dragged.EndEdit(true);
+                }
+                DoDragDrop(Dragged, DragDropEffects.Move);
+            }
         }
 
         private void treeViewFavorites_DragOver(object sender, DragEventArgs e)
