@@ -1,9 +1,8 @@
 using System;
-using System.IO;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
-
 using System.Windows.Forms;
 using Xunit;
 using YouTubeBubble.Globals;
@@ -143,8 +142,6 @@ namespace YouTubeBubble.Tests
             {
                 IntPtr display = XOpenDisplay(IntPtr.Zero);
                 Action<Point> move = p => { XTestFakeMotionEvent(display, -1, p.X, p.Y, UIntPtr.Zero); XFlush(display); System.Threading.Thread.Sleep(60); };
-                // A hand arrives with more than one motion: the control under it sees it enter.
-                move(new Point(from.X - 2, from.Y));
                 move(from);
                 XTestFakeButtonEvent(display, 1, true, UIntPtr.Zero);
                 Point start = via ?? from;
