@@ -57,7 +57,7 @@ namespace YouTubeBubble
             MdiClient MdiClient1 = Controls.OfType<MdiClient>().First();
             MdiClient1.ControlAdded += MdiClient_ControlAdded;
             MdiClient1.ControlRemoved += MdiClient_ControlRemoved;
-            MdiClient1.Layout += MdiChild_Activated;
+            MdiClient1.Layout += MainForm_MdiChildActivate;
             RefreshFavorites();
             if (Properties.Settings.Default.SaveApplicationLayoutOnExit && File.Exists(AppGlobals.ApplicationLayoutFile))
             {
@@ -513,31 +513,24 @@ namespace YouTubeBubble
         }
 
         /// <summary>
-        /// Shows the active child's RibbonBar in the ribbon area and its status in the status bar;
-        /// the bar of the child that was active before goes back into its own container.
+        /// Shows the active child's RibbonBar in the ribbon area and its status in the status bar,
+        /// when another child was shown; the bar of the child shown before goes back into its own
+        /// container. Under Mono MdiChildActivate is raised on only some activations by mouse, and
+        /// a child's Activated on most; on every one the client area lays out and the child gets
+        /// the focus. Each of these comes here.
         /// </summary>
         private void MainForm_MdiChildActivate(object sender, EventArgs e)
-        {
-            ShowChildRibbonAndStatus(ActiveMdiChild);
-        }
-
-        /// <summary>
-        /// Under Mono MdiChildActivate is raised on only some activations by mouse, and a child's
-        /// Activated on most; on every one the client area lays out and the child gets the focus.
-        /// Each of these shows the active child's ribbon and status when another child was shown.
-        /// </summary>
-        private void MdiClient_ControlAdded(object sender, ControlEventArgs e)
-        {
-            ((Form)e.Control).Activated += MdiChild_Activated;
-            e.Control.GotFocus += MdiChild_Activated;
-        }
-
-        private void MdiChild_Activated(object sender, EventArgs e)
         {
             if (ActiveMdiChild != ShownMdiChild)
             {
                 ShowChildRibbonAndStatus(ActiveMdiChild);
             }
+        }
+
+        private void MdiClient_ControlAdded(object sender, ControlEventArgs e)
+        {
+            ((Form)e.Control).Activated += MainForm_MdiChildActivate;
+            e.Control.GotFocus += MainForm_MdiChildActivate;
         }
 
         /// <summary>
