@@ -73,6 +73,10 @@ namespace YouTubeBubble.Tests
             Assert.Equal(new[] {"Live", "Song renamed"}, musicNode.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
             Assert.Equal("Concert", musicNode.Nodes[0].Nodes[0].Text);
 
+            // Live, moved under the later folder Deep, lists before its new parent.
+            utils.AddFavoriteFolder(loaded, "Deep", music);
+            string deep = loaded.Folders.Rows[2]["id"].ToString();
+            utils.MoveElementTo(loaded, new FavoriteFolder(live, "Live", music), new FavoriteFolder(deep, "Deep", music));
             utils.DeleteFavoriteFolder(loaded, music);
             utils.LoadAndPopulateFavoritesTree(loaded, tree, true);
             Assert.Equal(new[] {"Other"}, tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());

@@ -98,7 +98,8 @@ namespace YouTubeBubble.FavoritesManager
 					DeleteFavoriteItem(DataSetFavorites, DataSetFavorites.Videos.Rows[i]["id"].ToString());
 				}
 			}
-			for (int i = DataSetFavorites.Folders.Rows.Count - 1; i >= 0; i--) {
+			// A subfolder's own delete can take rows below i too, so i is brought back within the rows.
+			for (int i = DataSetFavorites.Folders.Rows.Count - 1; i >= 0; i = Math.Min(i, DataSetFavorites.Folders.Rows.Count) - 1) {
 				if (DataSetFavorites.Folders.Rows[i]["folder_id"].ToString() == FolderId) {
 					DeleteFavoriteFolder(DataSetFavorites, DataSetFavorites.Folders.Rows[i]["id"].ToString());
 				}
