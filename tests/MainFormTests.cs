@@ -282,16 +282,29 @@ namespace YouTubeBubble.Tests
         }
 
         [Fact]
-        public void HeaderClickAfterNextPageSortsThatPage()
+        public void DefaultSortHoldsOnEveryPageAndHeaderClickReversesIt()
         {
+            Settings.Default.NumberOfVideosPerPage = 4;
+            Settings.Default.DefaultSort = "Length Descending";
             SearchResultsWithPagingForm results = Search(0, "music");
-            Field<ButtonItem>(results, "buttonItemNextPage").RaiseClick();
-            WaitForFetch(results);
+            Func<TimeSpan[]> lengths = () => Cells(results, 2).Select(l => TimeSpan.Parse(l.Length > 5 ? l : "0:" + l)).ToArray();
+            Assert.Equal(lengths().OrderByDescending(l => l), lengths());
+            for (int page = 2; page <= 3; page++)
+            {
+                Field<ButtonItem>(results, "buttonItemNextPage").RaiseClick();
+                WaitForFetch(results);
+                Assert.Equal("Page " + page + " of 3", Status("labelItemStatus2"));
+                Assert.Equal(lengths().OrderByDescending(l => l), lengths());
+            }
+
             ListView list = results.listViewEx1;
             TestSupport.Click(list.PointToScreen(new Point(list.Columns[0].Width + list.Columns[1].Width + 10, 5)));
-            Assert.True(TestSupport.WaitFor(() => results.SortColumn1 == 2, 3000));
-            TimeSpan[] lengths = Cells(results, 2).Select(l => TimeSpan.Parse(l.Length > 5 ? l : "0:" + l)).ToArray();
-            Assert.Equal(lengths.OrderBy(l => l), lengths);
+            Assert.True(TestSupport.WaitFor(() => list.Sorting == SortOrder.Ascending, 3000));
+            Assert.Equal(lengths().OrderBy(l => l), lengths());
+            Field<ButtonItem>(results, "buttonItemFirstPage").RaiseClick();
+            WaitForFetch(results);
+            Assert.Equal("Page 1 of 3", Status("labelItemStatus2"));
+            Assert.Equal(lengths().OrderBy(l => l), lengths());
         }
 
         [Fact]

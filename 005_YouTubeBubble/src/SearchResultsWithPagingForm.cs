@@ -426,10 +426,13 @@ namespace YouTubeBubble
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Runs on the UI thread after DoWork. After the first load SortColumn2 already equals
-            // SortColumn1, so this call toggles the order, and each later reload flips between
-            // ascending and descending.
-            DoSort();
+            // Runs on the UI thread after DoWork. Only the first load sorts through DoSort, which
+            // would toggle the order of the column sorted last. A later page keeps that sort: the
+            // list orders its items by the last sort's comparer as they are added.
+            if (SortColumn1 != SortColumn2)
+            {
+                DoSort();
+            }
             listViewEx1.ResetHeaderHandler();
             // Pairs with the SuspendLayout called in BuildAndPopulateGuiObjects.
             listViewEx1.ResumeLayout();
