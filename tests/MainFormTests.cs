@@ -99,7 +99,7 @@ namespace YouTubeBubble.Tests
         }
 
         [Fact]
-        public void SortViewAndOpenPlayer()
+        public void SortViewOpenPlayerAndAddToFavorites()
         {
             Settings.Default.NumberOfVideosPerPage = 20;
             SearchResultsWithPagingForm results = Search(0, "music");
@@ -120,6 +120,20 @@ namespace YouTubeBubble.Tests
             FlashPlayerForm player = main.MdiChildren.OfType<FlashPlayerForm>().Single();
             Assert.Equal(first.Text, player.Title1);
             Assert.Equal(TestSupport.StartServer() + "/v/" + player.VideoId1, player.axShockwaveFlash1.Movie);
+
+            TreeView tree = Field<TreeView>(main, "treeViewFavorites");
+            TestSupport.WhileModal<FavoriteAddForm>(() => Field<ButtonItem>(player, "buttonItemAddToFavorites").RaiseClick(), add =>
+            {
+                Field<ButtonX>(add, "buttonX3").PerformClick();
+                Field<ButtonX>(add, "buttonX2").PerformClick();
+            });
+            Assert.Equal(new[] {"NewFolder1"}, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            TestSupport.WhileModal<FavoriteAddForm>(() => Field<ButtonItem>(player, "buttonItemAddToFavorites").RaiseClick(), add =>
+            {
+                Field<TextBox>(add, "textBoxX1").Text = "Kept";
+                Field<ButtonX>(add, "buttonX1").PerformClick();
+            });
+            Assert.Equal(new[] {"NewFolder1", "Kept"}, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
         }
 
         [Fact]

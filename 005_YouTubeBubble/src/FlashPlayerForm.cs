@@ -46,10 +46,9 @@ namespace YouTubeBubble
         {
             using (FavoriteAddForm FavoriteAddForm1 = new FavoriteAddForm(VideoId1, Title1, Author1, Tags1))
             {
-                if (FavoriteAddForm1.ShowDialog(this) == DialogResult.OK)
-                {
-                    ((MainForm)this.MdiParent).RefreshFavorites();
-                }
+                FavoriteAddForm1.ShowDialog(this);
+                // New Folder saves to the file at once, so the pane reloads however the dialog closes.
+                ((MainForm)this.MdiParent).RefreshFavorites();
             }
         }
 
