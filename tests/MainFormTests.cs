@@ -83,6 +83,28 @@ namespace YouTubeBubble.Tests
             Assert.Equal(5, Cells(results, 0).Length);
             Assert.Empty(Cells(results, 0).Intersect(firstPage));
             Assert.True(Field<ButtonItem>(main, "buttonItemCloseAll").Enabled);
+
+            string api = YouTubeAPI.YouTubeAPIGlobals.ApiRestUrl;
+            YouTubeAPI.YouTubeAPIGlobals.ApiRestUrl = "http://127.0.0.1:1/api2_rest?method=";
+            try
+            {
+                Field<ButtonItem>(results, "buttonItemNextPage").RaiseClick();
+                WaitForFetch(results);
+            }
+            finally
+            {
+                YouTubeAPI.YouTubeAPIGlobals.ApiRestUrl = api;
+            }
+            Assert.NotEmpty(Status("labelItemStatus1"));
+            Assert.DoesNotContain("videos found", Status("labelItemStatus1"));
+
+            Field<ComboBox>(main, "comboBoxExSearch").Text = "cats";
+            Field<Button>(main, "buttonXSearch").PerformClick();
+            SearchResultsWithPagingForm closed = (SearchResultsWithPagingForm)main.ActiveMdiChild;
+            closed.Close();
+            Assert.True(TestSupport.WaitFor(() => !closed.backgroundWorker1.IsBusy));
+            Assert.True(Field<RibbonBar>(main, "ribbonBarWindow").Enabled);
+            Assert.True(Field<ButtonItem>(main, "buttonItemCloseAll").Enabled);
         }
 
         [Fact]
@@ -152,6 +174,13 @@ namespace YouTubeBubble.Tests
             });
             Assert.Equal("DateUploaded Descending", Settings.Default.DefaultSort);
             Assert.Empty(search.Items);
+            string shown = null;
+            TestSupport.WhileModal<OptionsForm>(() => Field<ButtonItem>(main, "buttonItemOptions").RaiseClick(), options =>
+            {
+                shown = Field<ComboBox>(options, "comboBoxExDefaultSort").Text;
+                Field<Button>(options, "buttonX2").PerformClick();
+            });
+            Assert.Equal("Date Uploaded Descending", shown);
         }
     
         private void Invoke(object owner, string method, params object[] args)

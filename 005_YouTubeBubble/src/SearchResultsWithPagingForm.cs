@@ -164,21 +164,26 @@ namespace YouTubeBubble
 
         private void SearchResultsWithPagingForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // A fetch still running stops at its next video, and its completion no longer comes
+            // to this window, which is gone by then. FormClosed unlocks the window ribbon instead.
+            StopSearch();
+            backgroundWorker1.RunWorkerCompleted -= backgroundWorker1_RunWorkerCompleted;
             backgroundWorker1.Dispose();
         }
 
         private void SearchResultsForm_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // When NumberOfMdiChildren reports one, the ribbon buttons that act on child windows
-            // are disabled. The status bar is reset in either case.
+            // When NumberOfMdiChildren reports none, the ribbon buttons that act on child windows
+            // are disabled. The status bar is reset and the window ribbon unlocked in either case.
             // MdiParent: under Mono a closed child has already left its parent's client area, so
-            // ParentForm is null here.
-            if (GeneralUtils1.NumberOfMdiChildren(this.MdiParent) == 1)
+            // ParentForm is null here and the count no longer includes this window.
+            if (GeneralUtils1.NumberOfMdiChildren(this.MdiParent) == 0)
             {
                 ((MainForm)this.MdiParent).DisableMdiFormRibbonButtons();
             }
 
             ((MainForm)this.MdiParent).ResetStatusBar();
+            ((MainForm)this.MdiParent).EnableWindowRibbonButtons();
         }
 
         private void buttonItemStop_Click(object sender, EventArgs e)
@@ -437,10 +442,14 @@ namespace YouTubeBubble
             // Pairs with the SuspendLayout called in BuildAndPopulateGuiObjects.
             listViewEx1.ResumeLayout();
             ((MainForm)this.ParentForm).EnableWindowRibbonButtons();
-            // Example: a total of 2500 shows "2500 videos found. Showing first 1000", while 800
-            // shows only the count. The page text uses TotalPages1, which comes from the capped
-            // count.
-            if (TotalVideos1 > 0)
+            // A failed fetch shows its error. Example: a total of 2500 shows "2500 videos found.
+            // Showing first 1000", while 800 shows only the count. The page text uses TotalPages1,
+            // which comes from the capped count.
+            if (e.Error != null)
+            {
+                SetStatusBarLabel1(e.Error.Message);
+            }
+            else if (TotalVideos1 > 0)
             {
                 if (TotalVideos1 > TotalVideosTruncated)
                 {
@@ -572,11 +581,15 @@ namespace YouTubeBubble
 
         public void StopSearch()
         {
-            // CancelAsync sets CancellationPending, which the paging methods check before starting
-            // a fetch. The buttons come back here only if no fetch is running; otherwise
-            // RunWorkerCompleted enables them.
-            backgroundWorker1.CancelAsync();
-            if (!backgroundWorker1.IsBusy)
+            // CancelAsync sets CancellationPending, which the fetch checks before each video and
+            // the paging methods check before starting a fetch. It is set only while a fetch runs:
+            // set while idle, it would stay until the next fetch and block paging. The buttons
+            // come back here only if no fetch is running; otherwise RunWorkerCompleted enables them.
+            if (backgroundWorker1.IsBusy)
+            {
+                backgroundWorker1.CancelAsync();
+            }
+            else
             {
                 EnableRibbonButtons();
             }
@@ -584,10 +597,12 @@ namespace YouTubeBubble
 
         public void RefreshSearch()
         {
-            // Reloads the page in CurrentPage1, which stays unchanged.
+            // Reloads the page in CurrentPage1, which stays unchanged. A fetch still running is only
+            // stopped: the worker can't start again until it has ended.
             if (backgroundWorker1.IsBusy)
             {
                 StopSearch();
+                return;
             }
             SetStatusBarProgressBarMarquee();
             GetData();
@@ -605,6 +620,7 @@ namespace YouTubeBubble
 
             DataSet1.Clear();
             listViewEx1.Items.Clear();
+            thumbnails.Images.Clear();
 
             switch (APIFunction1)
             {
@@ -635,7 +651,8 @@ namespace YouTubeBubble
         {
             //populate items
 
-            listViewEx1.SuspendLayout();
+            // Runs on the worker thread, so the controls are reached through the UI thread.
+            this.Invoke(new MethodInvoker(listViewEx1.SuspendLayout));
 
             //populate videos
             DataView Videos = new DataView(DataSet1.Tables["video"]);
@@ -646,6 +663,10 @@ namespace YouTubeBubble
             {
                 VideoObject VideoObject = new VideoObject(Video["id"].ToString(), Video["author"].ToString(), Video["title"].ToString(), Video["length_seconds"].ToString(), Video["rating_avg"].ToString(), Video["rating_count"].ToString(), Video["description"].ToString(), Video["view_count"].ToString(), Video["upload_time"].ToString(), Video["comment_count"].ToString(), Video["tags"].ToString(), Video["url"].ToString(), Video["thumbnail_url"].ToString());
                 Image Image = VideoMethods1.GetImageFromURL(VideoObject.ThumbnailUrl1);
+                if (backgroundWorker1.CancellationPending)
+                {
+                    break;
+                }
                 AddItemToListView(listViewEx1, VideoObject, Image);
             }
 
@@ -673,7 +694,7 @@ namespace YouTubeBubble
  
             // Applies ViewMode1 and checks the matching ribbon view item after the items are
             // added.
-            SwitchViewMode();  
+            this.Invoke(new MethodInvoker(SwitchViewMode));
         }
 
         private delegate void AddItemToListViewCallback(DevComponents.DotNetBar.Controls.ListViewEx ListViewEx, VideoObject VideoObject, Image Image);

@@ -134,7 +134,8 @@ namespace YouTubeBubble.OptionsManager
             this.comboBoxExPopularVideosTimeRange.Text = Properties.Settings.Default.PopularVideosTimeRange;
             this.comboBoxExNumberOfVideosPerPage.Text = Properties.Settings.Default.NumberOfVideosPerPage.ToString();
             this.comboBoxExDefaultView.Text = Properties.Settings.Default.DefaultView;
-            this.comboBoxExDefaultSort.Text = Properties.Settings.Default.DefaultSort;
+            // WriteAppConfig stores "Date Uploaded" without its space; the list item has it.
+            this.comboBoxExDefaultSort.Text = Properties.Settings.Default.DefaultSort.Replace("DateUploaded", "Date Uploaded");
             this.checkBoxXMinimizeToSystemTray.Checked = Properties.Settings.Default.MinimizeToSystemTray;
             this.checkBoxXAutoPlayVideoOnLoad.Checked = Properties.Settings.Default.AutoPlayVideoOnLoad;
             this.checkBoxXSaveApplicationLayoutOnExit.Checked = Properties.Settings.Default.SaveApplicationLayoutOnExit;
