@@ -81,6 +81,8 @@ namespace YouTubeBubble.FavoritesManager
 				} catch (Exception ex) {
 					if (ex.Message.ToString().Contains(AppGlobals.UniqueConstraintViolation)) {
 						MessageBoxEx.Show(String.Format(AppGlobals.FavoriteItemAlreadyExists, textBoxX1.Text), "Favorites", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					} else {
+						MessageBoxEx.Show(ex.Message, "Favorites", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 				}
 			}
