@@ -28,14 +28,14 @@ namespace YouTubeBubble.YouTubeAPI
 
         public XmlReader ListByTag(string Tag, int Page, int PerPage)
         {
-            string Url = String.Format(YouTubeAPIGlobals.ApiRestUrl + YouTubeAPIGlobals.video_list_by_tag, YouTubeAPIGlobals.DevId, Tag, Page, PerPage);
+            string Url = String.Format(YouTubeAPIGlobals.ApiRestUrl + YouTubeAPIGlobals.video_list_by_tag, YouTubeAPIGlobals.DevId, HttpUtility.UrlEncode(Tag), Page, PerPage);
             XmlReader Xml = XmlReader.Create(Url);
             return Xml;
         }
 
         public XmlReader ListByUser(string User, int Page, int PerPage)
         {
-            string Url = String.Format(YouTubeAPIGlobals.ApiRestUrl + YouTubeAPIGlobals.video_list_by_user, YouTubeAPIGlobals.DevId, User, Page, PerPage);
+            string Url = String.Format(YouTubeAPIGlobals.ApiRestUrl + YouTubeAPIGlobals.video_list_by_user, YouTubeAPIGlobals.DevId, HttpUtility.UrlEncode(User), Page, PerPage);
             XmlReader Xml = XmlReader.Create(Url);            
             return Xml;
         }
@@ -49,7 +49,7 @@ namespace YouTubeBubble.YouTubeAPI
 
         public XmlReader ListByRelated(string Tag, int Page, int PerPage)
         {
-            string Url = String.Format(YouTubeAPIGlobals.ApiRestUrl + YouTubeAPIGlobals.video_list_by_related, YouTubeAPIGlobals.DevId, Tag, Page, PerPage);
+            string Url = String.Format(YouTubeAPIGlobals.ApiRestUrl + YouTubeAPIGlobals.video_list_by_related, YouTubeAPIGlobals.DevId, HttpUtility.UrlEncode(Tag), Page, PerPage);
             XmlReader Xml = XmlReader.Create(Url);
             return Xml;
         }
@@ -70,7 +70,7 @@ namespace YouTubeBubble.YouTubeAPI
 
         public XmlReader ListByCategoryAndTag(int CategoryId, string Tag, int Page, int PerPage)
         {
-            string Url = String.Format(YouTubeAPIGlobals.ApiRestUrl + YouTubeAPIGlobals.video_list_by_category_and_tag, YouTubeAPIGlobals.DevId, CategoryId, Tag, Page, PerPage);
+            string Url = String.Format(YouTubeAPIGlobals.ApiRestUrl + YouTubeAPIGlobals.video_list_by_category_and_tag, YouTubeAPIGlobals.DevId, CategoryId, HttpUtility.UrlEncode(Tag), Page, PerPage);
             XmlReader Xml = XmlReader.Create(Url);
             return Xml;
         }
@@ -114,6 +114,7 @@ namespace YouTubeBubble.YouTubeAPI
             g.SmoothingMode = SmoothingMode.HighQuality;
             g.InterpolationMode = InterpolationMode.HighQualityBicubic;
             g.DrawImage(ImageToResize, 0, 0, Width, Height);
+            g.Dispose();
             
             return ReturnImage;
         }

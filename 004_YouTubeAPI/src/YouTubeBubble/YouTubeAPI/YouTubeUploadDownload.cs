@@ -48,7 +48,8 @@ namespace YouTubeBubble.YouTubeAPI
                 }
                 WebResponse.Close();
                
-                this.Authenticated1 = true;
+                // Authenticated only when the site handed back a session cookie.
+                this.Authenticated1 = HttpCookieCollection1.Count > 0;
 
             }
         }
