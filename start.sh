@@ -7,4 +7,4 @@ dotnet build YouTubeBubble.slnx -nologo -v q
 mono stubs/ApiServer/bin/Debug/net48/ApiServer.exe 8765 &
 server=$!
 trap 'kill $server' EXIT
-MONO_IOMAP=all mono 005_YouTubeBubble/bin/Debug/net48/YouTubeBubble.exe
+MONO_IOMAP=all mono YouTubeBubble/bin/Debug/net48/YouTubeBubble.exe
