@@ -79,7 +79,7 @@ namespace YouTubeBubble.FavoritesManager
 					this.DialogResult = DialogResult.OK;
 					this.Close();
 				} catch (Exception ex) {
-					if (ex.Message.ToString().Contains(AppGlobals.UniqueConstraintViolation)) {
+					if (ex.Message.Contains(AppGlobals.UniqueConstraintViolation)) {
 						MessageBoxEx.Show(String.Format(AppGlobals.FavoriteItemAlreadyExists, textBoxX1.Text), "Favorites", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					} else {
 						MessageBoxEx.Show(ex.Message, "Favorites", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -14,11 +14,11 @@ namespace YouTubeBubble.FavoritesManager
 		public string GetFavoritesDirectory()
 		{
 			var AppDir = new DirectoryInfo(Application.ExecutablePath).Parent;
-			var CsvDir = new DirectoryInfo(AppDir.FullName + "\\Favorites");
-			if (!CsvDir.Exists) {
-				CsvDir.Create();
+			var FavoritesDir = new DirectoryInfo(AppDir.FullName + "\\Favorites");
+			if (!FavoritesDir.Exists) {
+				FavoritesDir.Create();
 			}
-			return CsvDir.FullName;
+			return FavoritesDir.FullName;
 		}
 		
 		public bool IsFavoritesFileExists()
@@ -120,9 +120,9 @@ namespace YouTubeBubble.FavoritesManager
 			return null;
 		}
 		
-		private DataRow GetFavoriteFolder(DataSetFavorites DataSet1, string ItemId)
+		private DataRow GetFavoriteFolder(DataSetFavorites DataSetFavorites, string ItemId)
 		{
-			foreach (DataRow RowData in DataSet1.Folders.Rows) {
+			foreach (DataRow RowData in DataSetFavorites.Folders.Rows) {
 				if (RowData["id"].ToString() == ItemId) {
 					return RowData;
 				}

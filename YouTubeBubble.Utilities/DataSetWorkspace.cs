@@ -78,9 +78,9 @@ namespace YouTubeBubble.Utilities
 		{
 			BeginInit();
 			InitClass();
-			CollectionChangeEventHandler value = SchemaChanged;
-			base.Tables.CollectionChanged += value;
-			base.Relations.CollectionChanged += value;
+			CollectionChangeEventHandler schemaChangedHandler = SchemaChanged;
+			base.Tables.CollectionChanged += schemaChangedHandler;
+			base.Relations.CollectionChanged += schemaChangedHandler;
 			EndInit();
 		}
 
@@ -91,9 +91,9 @@ namespace YouTubeBubble.Utilities
 			if (IsBinarySerialized(info, context))
 			{
 				InitVars(false);
-				CollectionChangeEventHandler value = SchemaChanged;
-				Tables.CollectionChanged += value;
-				Relations.CollectionChanged += value;
+				CollectionChangeEventHandler schemaChangedHandler = SchemaChanged;
+				Tables.CollectionChanged += schemaChangedHandler;
+				Relations.CollectionChanged += schemaChangedHandler;
 				return;
 			}
 			string s = (string)info.GetValue("XmlSchema", typeof(string));
@@ -119,9 +119,9 @@ namespace YouTubeBubble.Utilities
 				ReadXmlSchema(new XmlTextReader(new StringReader(s)));
 			}
 			GetSerializationData(info, context);
-			CollectionChangeEventHandler value2 = SchemaChanged;
-			base.Tables.CollectionChanged += value2;
-			Relations.CollectionChanged += value2;
+			CollectionChangeEventHandler schemaChangedHandler1 = SchemaChanged;
+			base.Tables.CollectionChanged += schemaChangedHandler1;
+			Relations.CollectionChanged += schemaChangedHandler1;
 		}
 
 		[DebuggerNonUserCode]

@@ -37,7 +37,7 @@ namespace YouTubeBubble
         /// shows.
         /// </summary>
         public APIFunction APIFunction1;
-        public string ViewMode1; //possible values are "Details" (CurrentViewMode.Details), "Thumbnails" (CurrentViewMode.LargeIcon), "List" (CurrentViewMode.List), "Tiles" (CurrentViewMode.Tile)
+        public string ViewMode1; //possible values are "Details" (View.Details), "Thumbnails" (View.LargeIcon), "List" (View.List), "Tiles" (View.Tile)
         /// <summary>
         /// Index of the sort column, 0 to 7 in the column order Title to Date Uploaded. A value of
         /// -1 makes DoSort do nothing and unchecks every Sort By item.
@@ -52,7 +52,7 @@ namespace YouTubeBubble
         public string Tag1;
         public string User1;
         /// <summary>
-        /// Read only when APIFunction1 is VideoListByCategoryAndTag.
+        /// Read only when APIFunction1 is videos_list_by_category_and_tag.
         /// </summary>
         public int CategoryId1;
         /// <summary>
@@ -96,7 +96,7 @@ namespace YouTubeBubble
         /// Column used by the last DoSort. Starting at -1 means the first sort always applies
         /// SortOrder1 instead of toggling.
         /// </summary>
-        int SortColumn2 = -1;
+        int LastSortColumn = -1;
 
 
         public SearchResultsWithPagingForm()
@@ -126,7 +126,7 @@ namespace YouTubeBubble
 
         /// <summary>
         /// Stores all three values as given. CategoryId1 is read only for
-        /// VideoListByCategoryAndTag.
+        /// videos_list_by_category_and_tag.
         /// </summary>
         public SearchResultsWithPagingForm(APIFunction APIFunction, int CategoryId, string Tag)
         {
@@ -434,7 +434,7 @@ namespace YouTubeBubble
             // Runs on the UI thread after DoWork. Only the first load sorts through DoSort, which
             // would toggle the order of the column sorted last. A later page keeps that sort: the
             // list orders its items by the last sort's comparer as they are added.
-            if (SortColumn1 != SortColumn2)
+            if (SortColumn1 != LastSortColumn)
             {
                 DoSort();
             }
@@ -527,12 +527,10 @@ namespace YouTubeBubble
             // designer's Details view.
             ViewMode1 = Properties.Settings.Default.DefaultView;
 
-            string[] Sorting = new string[2];
-            char[] splitchar = { ' ' };
             // DefaultSort is a column name, optionally followed by a space and None, Ascending or
             // Descending. For example, "Title Descending" gives the column id that
             // GetSortColumnIdFromText returns for Title, with SortOrder1 set to Descending.
-            Sorting = Properties.Settings.Default.DefaultSort.Split(splitchar);
+            string[] Sorting = Properties.Settings.Default.DefaultSort.Split(' ');
             SortColumn1 = GeneralUtils1.GetSortColumnIdFromText(Sorting[0]);
             if (Sorting.Length > 1)
             {
@@ -552,7 +550,7 @@ namespace YouTubeBubble
 
             // PerPage1 is the divisor for TotalPages1 and the page size of every request, so it
             // must be above zero.
-            PerPage1 = Convert.ToInt32(Properties.Settings.Default.NumberOfVideosPerPage);
+            PerPage1 = Properties.Settings.Default.NumberOfVideosPerPage;
         }
 
         /// <summary>
@@ -744,9 +742,9 @@ namespace YouTubeBubble
         {
             if (SortColumn1 >= 0)
             {
-                if (SortColumn1 != SortColumn2)
+                if (SortColumn1 != LastSortColumn)
                 {
-                    SortColumn2 = SortColumn1;
+                    LastSortColumn = SortColumn1;
                     listViewEx1.Sorting = SortOrder1;
                 }
                 else if (listViewEx1.Sorting == SortOrder.Ascending)
@@ -893,7 +891,7 @@ namespace YouTubeBubble
             }
         }
 
-        private void UpdateStatusBarLabel1()
+        private void SetStatusBarLabel1()
         {
             // The no-argument setters clear the stored text and ask MainForm to refresh its label,
             // but only while this window is the active child.
