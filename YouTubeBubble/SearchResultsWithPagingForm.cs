@@ -650,7 +650,7 @@ namespace YouTubeBubble
             //populate items
 
             // Runs on the worker thread, so the controls are reached through the UI thread.
-            this.Invoke(new MethodInvoker(listViewEx1.SuspendLayout));
+            InvokeWhileOpen(new MethodInvoker(listViewEx1.SuspendLayout));
 
             //populate videos
             DataView Videos = new DataView(DataSet1.Tables["video"]);
@@ -692,7 +692,25 @@ namespace YouTubeBubble
  
             // Applies ViewMode1 and checks the matching ribbon view item after the items are
             // added.
-            this.Invoke(new MethodInvoker(SwitchViewMode));
+            InvokeWhileOpen(new MethodInvoker(SwitchViewMode));
+        }
+
+        /// <summary>
+        /// Invoke for the worker thread that gives up once this window is gone. Mono drops a call
+        /// queued just before the window is destroyed, and Invoke would then wait for it forever,
+        /// leaving the worker busy after the window is closed.
+        /// </summary>
+        private void InvokeWhileOpen(Delegate Method, params object[] Args)
+        {
+            IAsyncResult Result = this.BeginInvoke(Method, Args);
+            while (!Result.AsyncWaitHandle.WaitOne(100))
+            {
+                if (this.IsDisposed)
+                {
+                    throw new ObjectDisposedException(this.Name);
+                }
+            }
+            this.EndInvoke(Result);
         }
 
         private delegate void AddItemToListViewCallback(DevComponents.DotNetBar.Controls.ListViewEx ListViewEx, VideoObject VideoObject, Image Image);
@@ -706,7 +724,7 @@ namespace YouTubeBubble
             if (ListViewEx.InvokeRequired)
             {
                 AddItemToListViewCallback d = new AddItemToListViewCallback(AddItemToListView);
-                this.Invoke(d, new object[] { ListViewEx, VideoObject, Image });
+                InvokeWhileOpen(d, ListViewEx, VideoObject, Image);
                 return;
             }
 
